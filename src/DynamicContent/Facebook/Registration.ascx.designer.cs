@@ -1,0 +1,15 @@
+namespace SocialPack.modules.SocialPack.DynamicContent.Facebook {
+    
+    
+    public partial class Registration {
+        
+        /// <summary>
+        /// RegistrationControl control.
+        /// </summary>
+        /// <remarks>
+        /// Auto-generated field.
+        /// To modify move field declaration from designer file to code-behind file.
+        /// </remarks>
+        protected global::SocialPack.modules.SocialPack.Widgets.Facebook.Registration RegistrationControl;
+    }
+}
