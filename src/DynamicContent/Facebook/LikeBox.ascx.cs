@@ -1,7 +1,7 @@
 /*
  * Dynamic content plug-in for a Facebook like box that, on load, hands the editor's country code,
- * Facebook page address and width to the embedded LikeBoxControl. Blank strings are skipped so the
- * widget keeps its own values, while the width overwrites the widget's value every time.
+ * Facebook page address, size and flags to the embedded LikeBoxControl. Blank strings are skipped so
+ * the widget keeps its own values, while the numbers and flags overwrite the widget's every time.
  */
 using System;
 using EPiServer.DynamicContent;
@@ -32,6 +32,10 @@ namespace SocialPack.modules.SocialPack.DynamicContent.Facebook
 
             // Copied without a guard, so an unset Width reaches the widget as 0.
             LikeBoxControl.Width = Width;
+            LikeBoxControl.Height = Height;
+            LikeBoxControl.ShowFaces = ShowFaces;
+            LikeBoxControl.ShowHeader = ShowHeader;
+            LikeBoxControl.ShowStream = ShowStream;
         }
 
         #region Properties
