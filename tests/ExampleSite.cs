@@ -57,22 +57,24 @@ namespace SocialPack.Tests
                     Thread.Sleep(200);
                 }
             }
-        }
-
-        /// <summary>The example page for the given query string.</summary>
-        public string Get(string query)
-        {
             for (int attempt = 0; ; attempt++)
             {
                 try
                 {
-                    return _client.GetStringAsync("http://127.0.0.1:" + _port + "/Default.aspx?" + query).Result;
+                    Get(string.Empty);
+                    break;
                 }
                 catch (AggregateException) when (attempt < 100)
                 {
                     Thread.Sleep(200);
                 }
             }
+        }
+
+        /// <summary>The example page for the given query string.</summary>
+        public string Get(string query)
+        {
+            return _client.GetStringAsync("http://127.0.0.1:" + _port + "/Default.aspx?" + query).Result;
         }
 
         /// <summary>The markup that the plug-in renders, on the page /news/ with ID 5.</summary>
