@@ -48,9 +48,10 @@
 
     private object SetProperties(object target)
     {
+        PropertyInfo[] properties = target.GetType().GetProperties();
         foreach (string key in Request.QueryString)
         {
-            PropertyInfo property = target.GetType().GetProperties().FirstOrDefault(p => p.Name == key && p.DeclaringType.Assembly == AddOn && p.CanWrite);
+            PropertyInfo property = properties.FirstOrDefault(p => p.Name == key && p.DeclaringType.Assembly == AddOn && p.CanWrite);
             if (property != null)
             {
                 property.SetValue(target, TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString(Request.QueryString[key]), null);

@@ -3,7 +3,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
@@ -32,9 +31,10 @@ namespace SocialPack.Tests
 
             int graphPort = FreePort();
             _graph = Start("dotnet", Path.Combine(AppContext.BaseDirectory, "GraphServer.dll") + " " + graphPort);
-            foreach (string file in Directory.GetFiles(Path.Combine(root, "example"), "*", SearchOption.AllDirectories))
+            string example = Path.Combine(root, "example");
+            foreach (string file in Directory.GetFiles(example, "*", SearchOption.AllDirectories))
             {
-                string copy = Path.Combine(_folder, Path.GetRelativePath(Path.Combine(root, "example"), file));
+                string copy = Path.Combine(_folder, Path.GetRelativePath(example, file));
                 Directory.CreateDirectory(Path.GetDirectoryName(copy));
                 File.Copy(file, copy);
             }
@@ -42,33 +42,8 @@ namespace SocialPack.Tests
             File.WriteAllText(config, File.ReadAllText(config).Replace("127.0.0.1:8091", "127.0.0.1:" + graphPort));
             _site = Start("mono", Path.Combine(_folder, "bin", "SiteHost.exe") + " " + _port + " " + _folder);
 
-            for (int attempt = 0; ; attempt++)
-            {
-                try
-                {
-                    _client.GetStringAsync("http://127.0.0.1:" + graphPort + "/me").Wait();
-                }
-                catch (AggregateException e) when (e.InnerException is HttpRequestException { StatusCode: HttpStatusCode.BadRequest })
-                {
-                    break;
-                }
-                catch (AggregateException) when (attempt < 100)
-                {
-                    Thread.Sleep(200);
-                }
-            }
-            for (int attempt = 0; ; attempt++)
-            {
-                try
-                {
-                    Get(string.Empty);
-                    break;
-                }
-                catch (AggregateException) when (attempt < 100)
-                {
-                    Thread.Sleep(200);
-                }
-            }
+            WaitFor(() => _client.GetStringAsync("http://127.0.0.1:" + graphPort + "/me?access_token=anna-token").Wait());
+            WaitFor(() => Get(string.Empty));
         }
 
         /// <summary>The example page for the given query string.</summary>
@@ -99,6 +74,23 @@ namespace SocialPack.Tests
                 process.WaitForExit();
             }
             Directory.Delete(_folder, true);
+        }
+
+        /// <summary>Repeats the request until the server answers it, for up to 20 seconds.</summary>
+        private static void WaitFor(Action request)
+        {
+            for (int attempt = 0; ; attempt++)
+            {
+                try
+                {
+                    request();
+                    return;
+                }
+                catch (AggregateException) when (attempt < 100)
+                {
+                    Thread.Sleep(200);
+                }
+            }
         }
 
         private static Process Start(string program, string arguments)
