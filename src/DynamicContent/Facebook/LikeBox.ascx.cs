@@ -30,7 +30,8 @@ namespace SocialPack.modules.SocialPack.DynamicContent.Facebook
                 this.LikeBoxControl.Href = FacebookPage;
             }
 
-            // Copied without a guard, so an unset Width reaches the widget as 0.
+            // Copied without a guard, so an unset Width or Height reaches the widget as 0 and an unset
+            // flag as false.
             LikeBoxControl.Width = Width;
             LikeBoxControl.Height = Height;
             LikeBoxControl.ShowFaces = ShowFaces;
