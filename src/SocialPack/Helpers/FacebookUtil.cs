@@ -15,8 +15,7 @@ namespace SocialPack.Helpers {
 
 		public static bool DoILikeIt(string token, string category, int minNumberOfLikes) {
 			FacebookClient client = new FacebookClient(token);
-			object me = client.Get("me/likes");
-			var data = (IDictionary<string, object>)me;
+			var data = (IDictionary<string, object>)client.Get("me/likes");
 
 			bool result = false;
 
