@@ -34,9 +34,9 @@ namespace SocialPack.Helpers {
 			// The padding brings the length to a multiple of four. A 10-character input has
 			// remainder 2, so two '=' are appended before '-' and '_' are mapped back to '+' and
 			// '/'.
-			int outPutb = encodedData.Length % 4 == 0 ? 0 : 4 - encodedData.Length % 4;
-			var encoded = new StringBuilder(encodedData, encodedData.Length + outPutb);
-			encoded.Append(String.Empty.PadRight(outPutb, '='));
+			int paddingLength = encodedData.Length % 4 == 0 ? 0 : 4 - encodedData.Length % 4;
+			var encoded = new StringBuilder(encodedData, encodedData.Length + paddingLength);
+			encoded.Append(String.Empty.PadRight(paddingLength, '='));
 			encoded.Replace('-', '+');
 			encoded.Replace('_', '/');
 
